@@ -1,0 +1,6 @@
+// Plays the engine's part on frame 300 and runs every job, with the event given in args.
+UnityEngine.Time.frameCount = 300;
+WMFlurryManager.instance.startSession();
+WMFlurryManager.instance.fireTestLog();
+WMFlurryManager.instance.fireEvent(args[0]);
+WMFlurryManager.instance.endSession();
