@@ -1,4 +1,4 @@
-// Plays the engine's part on frame 300 and runs every job, with the event given in args.
+// Plays the engine's part on frame 300 and runs every job.
 UnityEngine.Time.frameCount = 300;
 WMFlurryManager.instance.startSession();
 WMFlurryManager.instance.fireTestLog();

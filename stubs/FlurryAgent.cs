@@ -1,4 +1,4 @@
-// Stand-in for Flurry's agent for Unity: sends nothing, prints each session and event.
+// Stand-in for Flurry's agent: sends nothing, prints each session and event.
 public class FlurryAgent
 {
 	public static readonly FlurryAgent Instance = new();

@@ -12,7 +12,7 @@ public class WMFlurryManagerTests
 	}
 
 	[Fact]
-	public void SessionStartsWithKeyThenEnds()
+	public void SessionStartsAndEnds()
 	{
 		WMFlurryManager.instance.startSession();
 		WMFlurryManager.instance.endSession();
@@ -24,6 +24,7 @@ public class WMFlurryManagerTests
 	{
 		Time.frameCount = 299;
 		WMFlurryManager.instance.fireTestLog();
+		Assert.Equal("", output.ToString());
 		Time.frameCount = 300;
 		WMFlurryManager.instance.fireTestLog();
 		Assert.Equal("test update\n", output.ToString());
