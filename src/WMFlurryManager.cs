@@ -47,15 +47,15 @@ public class WMFlurryManager
 		}
 	}
 
-	public void fireEvent(string pString, Dictionary<string, string> parameters = null)
+	public void fireEvent(string eventName, Dictionary<string, string> parameters = null)
 	{
 		if (parameters != null)
 		{
-			FlurryAgent.Instance.logEvent (pString, parameters);
+			FlurryAgent.Instance.logEvent (eventName, parameters);
 		}
 		else
 		{
-			FlurryAgent.Instance.logEvent (pString);
+			FlurryAgent.Instance.logEvent (eventName);
 		}
 	}
 }
